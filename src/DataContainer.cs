@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO.Ports;
 using System.Windows.Forms;
 using System;
 namespace ConfigWizard
@@ -11,6 +12,15 @@ namespace ConfigWizard
     {
         Modbus2AB = 0, //读
         Ab2Modbus = 1  //写
+    }
+
+    /// <summary>
+    /// The PLC model. The frame carries it as one byte, and only 2 and 3 are read back.
+    /// </summary>
+    public enum ePLCType
+    {
+        S7300 = 2,
+        S7400 = 3
     }
 
     /// <summary>
