@@ -355,10 +355,11 @@ namespace ConfigWizard
         /// </summary>
         private string GetDBtxt3x()
         {
-            int byteCount = (int)num_DBBegin_3x.Value + (int)num_size_3x.Value * 2;
-            // Lowering Maximum below the current start clamps it and re-enters this method through
-            // ValueChanged.
+            int byteCount = (int)num_size_3x.Value * 2;
+            // Caps the start offset by the area's byte length. Lowering Maximum below the current
+            // start clamps it and re-enters this method through ValueChanged.
             num_DBBegin_3x.Maximum = 16382 - byteCount;
+            byteCount += (int)num_DBBegin_3x.Value;
             string result = string.Format("DB{0}.DBW{1} - DB{0}.DBW{2}", num_DBNum_3x.Value, num_DBBegin_3x.Value,
                 byteCount - 1);
             return result;
@@ -366,8 +367,9 @@ namespace ConfigWizard
 
         private string GetDBtxt4x()
         {
-            int byteCount = (int)num_DBBegin_4x.Value + (int)num_size_4x.Value * 2;
+            int byteCount = (int)num_size_4x.Value * 2;
             num_DBBegin_4x.Maximum = 16382 - byteCount;
+            byteCount += (int)num_DBBegin_4x.Value;
             string result = string.Format("DB{0}.DBW{1} - DB{0}.DBW{2}", num_DBNum_4x.Value, num_DBBegin_4x.Value,
                             byteCount - 1);
             return result;

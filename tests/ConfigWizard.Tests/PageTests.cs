@@ -98,5 +98,20 @@ namespace ConfigWizard.Tests
             Assert.Equal(9, frame[32]);
             Assert.Equal(new byte[] { 0, 3, 0, 4, 0, 16, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 1, 0, 7, 0, 100, 0, 10, 0 }, frame.Skip(36));
         }
+
+        [Fact]
+        public void SlavePage_KeepsARegisterStartThatFitsTheBlock()
+        {
+            DataContainer config = new DataContainer();
+            SlavePage page = new SlavePage(config);
+            page.InputData();
+            Find<CheckBox>(page, "ck_3x").Checked = true;
+            Find<NumericUpDown>(page, "num_size_3x").Value = 1;
+            Find<NumericUpDown>(page, "num_DBBegin_3x").Value = 9000;
+
+            page.OutputData();
+
+            Assert.Equal(9000, config.Rsg30.DBBegin);
+        }
     }
 }
