@@ -93,6 +93,19 @@ namespace ConfigWizard
             if (listBox.SelectedIndex >= 0)
             {
                 MasterCmd cmd = listBox.SelectedItem as MasterCmd;
+                // The direction is taken first, and the register type's handler runs even when
+                // the index stays, so that the size limits fit this command before its values are
+                // set; the start comes before the size, whose maximum follows from it.
+                if (cmd.DataDirection == DataFlow.Ab2Modbus)
+                {
+                    Data2Left = false;
+                    btn_DataFlow.Image = Resources.left;
+                }
+                else
+                {
+                    Data2Left = true;
+                    btn_DataFlow.Image = Resources.Right;
+                }
                 // Combo indices 0 and 1 match RegType values directly, but indices 2 and 3 map to
                 // RegType 3 and 4, so enum value 2 never comes from this combo. SetMasterCmd
                 // applies the reverse mapping, and the two must stay in step.
@@ -105,23 +118,13 @@ namespace ConfigWizard
                 {
                     this.comboBox_RegType.SelectedIndex = rt - 1;
                 }
+                comboBox_RegType_SelectedIndexChanged(comboBox_RegType, EventArgs.Empty);
 
                 this.num_Slaveid.Value = cmd.Station;
-                this.numeric_Size.Value = cmd.RsgCount;
                 this.numeric_from.Value = cmd.RsgBegin;
+                this.numeric_Size.Value = cmd.RsgCount;
                 this.numeric_DB_Num.Value = cmd.DBNum;
                 this.numeric_DB_Begin.Value = cmd.DBBegin;
-
-                if (cmd.DataDirection == DataFlow.Ab2Modbus)
-                {
-                    Data2Left = false;
-                    btn_DataFlow.Image = Resources.left;
-                }
-                else
-                {
-                    Data2Left = true;
-                    btn_DataFlow.Image = Resources.Right;
-                }
 
                 if (listBox.Items.Count > 1)
                 {

@@ -78,6 +78,20 @@ namespace ConfigWizard.Tests
         }
 
         [Fact]
+        public void MasterPage_ShowsACoilCommandFromThePlcSmallerThanAByte()
+        {
+            DataContainer config = new DataContainer();
+            config.SlaveID = 0;
+            MasterCmd cmd = new MasterCmd(Guid.NewGuid()) { Index = 1, DataDirection = DataFlow.Ab2Modbus, RegsterType = RegType.Close, RsgBegin = 1, RsgCount = 3, DBNum = 1 };
+            config.CollectionMasterCommand.Add(cmd.id, cmd);
+            MasterPage page = new MasterPage(config);
+
+            page.InputData();
+
+            Assert.Equal(3, Find<NumericUpDown>(page, "numeric_Size").Value);
+        }
+
+        [Fact]
         public void SlavePage_AreasEndUpInTheFrame()
         {
             DataContainer config = new DataContainer();
