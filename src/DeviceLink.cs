@@ -56,7 +56,6 @@ namespace ConfigWizard
             using (TcpClient client = new TcpClient())
             {
                 client.ReceiveTimeout = TimeOut;
-                client.SendTimeout = TimeOut;
                 client.Connect(new IPAddress(config.OldLocalIP), Port);
                 NetworkStream stream = client.GetStream();
                 stream.Write(request, 0, request.Length);
