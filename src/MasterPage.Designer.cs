@@ -235,8 +235,8 @@ namespace ConfigWizard
             this.comboBox_RegType.Items.AddRange(new object[] {
             "0xxxx(Coil Status)",
             "1xxxx(Input Status)",
-            "3xxxx(Hoding Register)",
-            "4xxxx(Input Register)"});
+            "3xxxx(Input Register)",
+            "4xxxx(Holding Register)"});
             this.comboBox_RegType.Location = new System.Drawing.Point(73, 59);
             this.comboBox_RegType.Name = "comboBox_RegType";
             this.comboBox_RegType.Size = new System.Drawing.Size(135, 21);

@@ -326,6 +326,9 @@ namespace ConfigWizard
             MasterCmd oldItem = (MasterCmd)listBox.SelectedItem;
             int index = listBox.SelectedIndex;
             SetMasterCmd(oldItem);
+            // The command already holds the controls; clearing this stops the removal below from
+            // writing them into whichever item moves into its slot.
+            LastSelIndex = -1;
 
             // Removing and reinserting the same object makes the list redraw its entry after the
             // edit.
@@ -518,8 +521,11 @@ namespace ConfigWizard
             }
             // The label is built from the row position, not from the command, so names always read
             // Command_1..n whatever Index holds.
-            e.Graphics.FillRectangle(new SolidBrush(brushc), e.Bounds);
-            e.Graphics.DrawString(templateName + (e.Index + 1).ToString(), e.Font, new SolidBrush(penc), e.Bounds);
+            using (SolidBrush back = new SolidBrush(brushc), fore = new SolidBrush(penc))
+            {
+                e.Graphics.FillRectangle(back, e.Bounds);
+                e.Graphics.DrawString(templateName + (e.Index + 1).ToString(), e.Font, fore, e.Bounds);
+            }
             e.DrawFocusRectangle();
 
         }

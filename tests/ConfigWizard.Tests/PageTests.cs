@@ -62,6 +62,7 @@ namespace ConfigWizard.Tests
             MasterPage page = new MasterPage(config);
             page.InputData();
             Find<ComboBox>(page, "comboBox_RegType").SelectedIndex = 3;
+            Assert.Equal("4xxxx(Holding Register)", Find<ComboBox>(page, "comboBox_RegType").Text);
             Find<NumericUpDown>(page, "num_Slaveid").Value = 7;
             Find<NumericUpDown>(page, "numeric_from").Value = 100;
             Find<NumericUpDown>(page, "numeric_Size").Value = 10;
@@ -117,6 +118,9 @@ namespace ConfigWizard.Tests
         public void SlavePage_KeepsARegisterStartThatFitsTheBlock()
         {
             DataContainer config = new DataContainer();
+            config.Rsg40.DBNum = 1;
+            config.Rsg40.RsgCount = 1;
+            config.Rsg40.DBBegin = 9000;
             SlavePage page = new SlavePage(config);
             page.InputData();
             Find<CheckBox>(page, "ck_3x").Checked = true;
@@ -126,6 +130,7 @@ namespace ConfigWizard.Tests
             page.OutputData();
 
             Assert.Equal(9000, config.Rsg30.DBBegin);
+            Assert.Equal(9000, config.Rsg40.DBBegin);
         }
     }
 }
