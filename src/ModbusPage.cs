@@ -14,13 +14,13 @@ namespace ConfigWizard
             InitializeComponent();
             // These repeat the designer limits so they hold even if the designer file is
             // regenerated; keep them in step with the clamps in InputData.
-            numeric_PullDelay.Minimum = 250;
-            numeric_PullDelay.Maximum = 9999;
+            numeric_PullDelay.Minimum = DataContainer.MinPollDelay;
+            numeric_PullDelay.Maximum = DataContainer.MaxPollDelay;
             // This raises the designer's minimum of 500 to 750 and must match the clamp in
             // InputData; otherwise a stored 600 would be accepted by the control but rewritten by
             // InputData.
-            numeric_ResTimeOut.Minimum = 750;
-            numeric_ResTimeOut.Maximum = 9999;
+            numeric_ResTimeOut.Minimum = DataContainer.MinRespTimeOut;
+            numeric_ResTimeOut.Maximum = DataContainer.MaxRespTimeOut;
             InitLocalString();
             config = Data;
             comboBox_Baud.SelectedIndex = 0;
@@ -58,22 +58,22 @@ namespace ConfigWizard
             // PollDelay or RespTimeOut to the nearest bound before the user edits anything. They
             // must run before Value is set, because NumericUpDown throws when Value is outside
             // Minimum..Maximum.
-            if(config.PollDelay<250)
+            if(config.PollDelay<DataContainer.MinPollDelay)
             {
-                config.PollDelay = 250;
+                config.PollDelay = DataContainer.MinPollDelay;
             }
-            if(config.PollDelay>9999)
+            if(config.PollDelay>DataContainer.MaxPollDelay)
             {
-                config.PollDelay = 9999;
+                config.PollDelay = DataContainer.MaxPollDelay;
             }
             numeric_PullDelay.Value = config.PollDelay;
-            if (config.RespTimeOut < 750)
+            if (config.RespTimeOut < DataContainer.MinRespTimeOut)
             {
-                config.RespTimeOut = 750;
+                config.RespTimeOut = DataContainer.MinRespTimeOut;
             }
-            if (config.RespTimeOut > 9999)
+            if (config.RespTimeOut > DataContainer.MaxRespTimeOut)
             {
-                config.RespTimeOut = 9999;
+                config.RespTimeOut = DataContainer.MaxRespTimeOut;
             }
             numeric_ResTimeOut.Value = config.RespTimeOut;
 
