@@ -532,7 +532,6 @@ namespace ConfigWizard
         /// </summary>
         private string InterImportFromNet(byte[] pNetData, int index)
         {
-            string result = null;
             int cursor = index;
             byte code;
             MacAddress[0] = pNetData[cursor++];
@@ -800,7 +799,7 @@ namespace ConfigWizard
                 Rsg40.RsgCount = Rsg40.RsgCount * 256;
                 Rsg40.RsgCount += pNetData[cursor++];
             }
-            return result;
+            return null;
         }
 
         /// <summary>
@@ -810,7 +809,6 @@ namespace ConfigWizard
         /// </summary>
         public string ImportFromNet(byte[] pNetData)
         {
-            string result = null;
             int cursor = 0;
  
             if (pNetData[cursor++] != 60) return ConfigWizard.Properties.Resources.ConnectFail;
@@ -819,8 +817,7 @@ namespace ConfigWizard
             if (pNetData[cursor++] != 84) return ConfigWizard.Properties.Resources.ConnectFail;
             if (pNetData[cursor++] != 62) return ConfigWizard.Properties.Resources.ConnectFail;
             if (pNetData[cursor++] != 58) return ConfigWizard.Properties.Resources.ConnectFail;
-            result = InterImportFromNet(pNetData, 6);
-            return result;
+            return InterImportFromNet(pNetData, 6);
         }
 
         /// <summary>
