@@ -180,10 +180,9 @@ namespace ConfigWizard
 
             }
 
-            MasterCmd CMD = listBox.SelectedItem as MasterCmd;
             // Writes the new direction, and any rounded size, into the selected command
             // immediately.
-            SetMasterCmd(CMD);
+            SetMasterCmd(listBox.SelectedItem as MasterCmd);
         }
 
         /////////刷新寄存器地址范围//////////////////////
@@ -540,26 +539,22 @@ namespace ConfigWizard
         {
             // Each Leave handler saves the controls into the selected command, so edits persist
             // without pressing Apply.
-            MasterCmd MC = listBox.SelectedItem as MasterCmd;
-            SetMasterCmd(MC);
+            SetMasterCmd(listBox.SelectedItem as MasterCmd);
         }
 
         private void numeric_from_Leave(object sender, EventArgs e)
         {
-            MasterCmd MC = listBox.SelectedItem as MasterCmd;
-            SetMasterCmd(MC);
+            SetMasterCmd(listBox.SelectedItem as MasterCmd);
         }
 
         private void numeric_Size_Leave(object sender, EventArgs e)
         {
-            MasterCmd MC = listBox.SelectedItem as MasterCmd;
-            SetMasterCmd(MC);
+            SetMasterCmd(listBox.SelectedItem as MasterCmd);
         }
 
         private void comboBox_RegType_Leave(object sender, EventArgs e)
         {
-            MasterCmd MC = listBox.SelectedItem as MasterCmd;
-            SetMasterCmd(MC);
+            SetMasterCmd(listBox.SelectedItem as MasterCmd);
         }
 
         private void numeric_DB_Num_ValueChanged(object sender, EventArgs e)
@@ -574,14 +569,12 @@ namespace ConfigWizard
 
         private void numeric_DB_Begin_Leave(object sender, EventArgs e)
         {
-            MasterCmd MC = listBox.SelectedItem as MasterCmd;
-            SetMasterCmd(MC);
+            SetMasterCmd(listBox.SelectedItem as MasterCmd);
         }
 
         private void numeric_DB_Num_Leave(object sender, EventArgs e)
         {
-            MasterCmd MC = listBox.SelectedItem as MasterCmd;
-            SetMasterCmd(MC);
+            SetMasterCmd(listBox.SelectedItem as MasterCmd);
         }
 
     }

@@ -77,14 +77,10 @@ namespace ConfigWizard
             }
             numeric_ResTimeOut.Value = config.RespTimeOut;
 
-            IPAddress tempIP = new IPAddress(config.LocalIP);
-            ipEdit_IP.Text = tempIP.ToString();
-            tempIP = new IPAddress(config.SubMask);
-            ipEditBox_submask.Text = tempIP.ToString();
-            tempIP = new IPAddress(config.GateWay);
-            ipEditBox_Gateway.Text = tempIP.ToString();
-            tempIP = new IPAddress(config.PLCIP);
-            ipEditBox_ClxIP.Text = tempIP.ToString();
+            ipEdit_IP.Text = new IPAddress(config.LocalIP).ToString();
+            ipEditBox_submask.Text = new IPAddress(config.SubMask).ToString();
+            ipEditBox_Gateway.Text = new IPAddress(config.GateWay).ToString();
+            ipEditBox_ClxIP.Text = new IPAddress(config.PLCIP).ToString();
             // The first entry of comboBox_PLC maps to ePLCType value 2, so index = PLCType - 2;
             // OutputData adds the 2 back. A PLCType below 2 gives a negative index, which
             // SelectedIndex rejects with an exception.
@@ -93,10 +89,9 @@ namespace ConfigWizard
             numericUpDown_slot.Value = config.SlotNum;
             // The MAC is formatted as upper-case hex pairs joined by '-', for example
             // 00-1A-2B-3C-4D-5E, which is the form OutputData splits on.
-            string MAC = String.Format("{0:X2}-{1:X2}-{2:X2}-{3:X2}-{4:X2}-{5:X2}",
+            textBox_Mac.Text = String.Format("{0:X2}-{1:X2}-{2:X2}-{3:X2}-{4:X2}-{5:X2}",
                 config.MacAddress[0], config.MacAddress[1], config.MacAddress[2],
                 config.MacAddress[3], config.MacAddress[4], config.MacAddress[5]);
-            textBox_Mac.Text = MAC;
         }
         /// <summary>
         /// This returns null on success and an error message otherwise. It writes straight into
@@ -146,26 +141,22 @@ namespace ConfigWizard
                 config.SlotNum = Convert.ToInt32(numericUpDown_slot.Value);
                 // GetAddressBytes gives 16 bytes for an IPv6 string, and only the first four would
                 // be copied.
-                IPAddress tempIP = IPAddress.Parse(ipEdit_IP.Text);
-                byte[] ipbyte = tempIP.GetAddressBytes();
+                byte[] ipbyte = IPAddress.Parse(ipEdit_IP.Text).GetAddressBytes();
                 config.LocalIP[0] = ipbyte[0];
                 config.LocalIP[1] = ipbyte[1];
                 config.LocalIP[2] = ipbyte[2];
                 config.LocalIP[3] = ipbyte[3];
-                tempIP = IPAddress.Parse(ipEditBox_Gateway.Text);
-                ipbyte = tempIP.GetAddressBytes();
+                ipbyte = IPAddress.Parse(ipEditBox_Gateway.Text).GetAddressBytes();
                 config.GateWay[0] = ipbyte[0];
                 config.GateWay[1] = ipbyte[1];
                 config.GateWay[2] = ipbyte[2];
                 config.GateWay[3] = ipbyte[3];
-                tempIP = IPAddress.Parse(ipEditBox_submask.Text);
-                ipbyte = tempIP.GetAddressBytes();
+                ipbyte = IPAddress.Parse(ipEditBox_submask.Text).GetAddressBytes();
                 config.SubMask[0] = ipbyte[0];
                 config.SubMask[1] = ipbyte[1];
                 config.SubMask[2] = ipbyte[2];
                 config.SubMask[3] = ipbyte[3];
-                tempIP = IPAddress.Parse(ipEditBox_ClxIP.Text);
-                ipbyte = tempIP.GetAddressBytes();
+                ipbyte = IPAddress.Parse(ipEditBox_ClxIP.Text).GetAddressBytes();
                 config.PLCIP[0] = ipbyte[0];
                 config.PLCIP[1] = ipbyte[1];
                 config.PLCIP[2] = ipbyte[2];

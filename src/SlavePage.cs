@@ -326,9 +326,8 @@ namespace ConfigWizard
             // byteCount - 1.
             byteCount += (int)num_DBBegin_0x.Value;
 
-            string result = string.Format("DB{0}.DBX{1}.0 - DB{0}.DBX{2}.{3}", num_DBNum_0x.Value,
+            return string.Format("DB{0}.DBX{1}.0 - DB{0}.DBX{2}.{3}", num_DBNum_0x.Value,
                    num_DBBegin_0x.Value, byteCount - 1, stop);
-            return result;
         }
 
         /// <summary>
@@ -344,9 +343,8 @@ namespace ConfigWizard
             }
             num_DBBegin_1x.Maximum = 16383 - byteCount;
             byteCount += (int)num_DBBegin_1x.Value;
-            string result = string.Format("DB{0}.DBX{1}.0 - DB{0}.DBX{2}.{3}", num_DBNum_1x.Value,
+            return string.Format("DB{0}.DBX{1}.0 - DB{0}.DBX{2}.{3}", num_DBNum_1x.Value,
                 num_DBBegin_1x.Value, byteCount - 1, stop);
-            return result;
         }
 
         /// <summary>
@@ -360,9 +358,8 @@ namespace ConfigWizard
             // start clamps it and re-enters this method through ValueChanged.
             num_DBBegin_3x.Maximum = 16382 - byteCount;
             byteCount += (int)num_DBBegin_3x.Value;
-            string result = string.Format("DB{0}.DBW{1} - DB{0}.DBW{2}", num_DBNum_3x.Value, num_DBBegin_3x.Value,
+            return string.Format("DB{0}.DBW{1} - DB{0}.DBW{2}", num_DBNum_3x.Value, num_DBBegin_3x.Value,
                 byteCount - 1);
-            return result;
         }
 
         private string GetDBtxt4x()
@@ -370,9 +367,8 @@ namespace ConfigWizard
             int byteCount = (int)num_size_4x.Value * 2;
             num_DBBegin_4x.Maximum = 16382 - byteCount;
             byteCount += (int)num_DBBegin_4x.Value;
-            string result = string.Format("DB{0}.DBW{1} - DB{0}.DBW{2}", num_DBNum_4x.Value, num_DBBegin_4x.Value,
+            return string.Format("DB{0}.DBW{1} - DB{0}.DBW{2}", num_DBNum_4x.Value, num_DBBegin_4x.Value,
                             byteCount - 1);
-            return result;
         }
 
         private void num_DBBegin_3x_ValueChanged(object sender, EventArgs e)
